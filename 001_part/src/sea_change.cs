@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class sea_change : MonoBehaviour
+{
+	
+	public sea_change() // constructor
+	{
+	}
+	
+	public void OnMouseUpAsButton()
+	{
+		Debug.Log("Now scene is " + Application.loadedLevelName);
+		// The scene name must match one in the build settings or loading fails.
+		Application.LoadLevel("chiiku01_umi");
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class sound : MonoBehaviour
+{
+	
+	public sound() // constructor
+	{
+	}
+	
+	/// <summary>
+	/// This handler only logs; it plays no sound despite the class name.
+	/// </summary>
+	public void OnMouseUpAsButton()
+	{
+		Debug.Log("pressed");
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class soundtriger : MonoBehaviour
+{
+	
+	public soundtriger() // constructor
+	{
+	}
+	
+	public void OnMouseUpAsButton()
+	{
+		Debug.Log("pressed");
+		// Needs an AudioSource on this object; without one, audio is null and Play throws.
+		this.audio.Play();
+	}
+}
