@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class sea_change : MonoBehaviour
+public partial class sea_change : MonoBehaviour
 {
 	
 	public sea_change() // constructor
