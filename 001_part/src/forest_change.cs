@@ -5,11 +5,6 @@ using UnityEngine;
 /// </summary>
 public class forest_change : MonoBehaviour
 {
-	
-	public forest_change() // constructor
-	{
-	}
-	
 	public void OnMouseUpAsButton()
 	{
 		Debug.Log("Now scene is " + Application.loadedLevelName);

@@ -2,11 +2,6 @@ using UnityEngine;
 
 public partial class sea_change : MonoBehaviour
 {
-	
-	public sea_change() // constructor
-	{
-	}
-	
 	public void OnMouseUpAsButton()
 	{
 		Debug.Log("Now scene is " + Application.loadedLevelName);

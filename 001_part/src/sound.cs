@@ -2,11 +2,6 @@ using UnityEngine;
 
 public class sound : MonoBehaviour
 {
-	
-	public sound() // constructor
-	{
-	}
-	
 	/// <summary>
 	/// This handler only logs; it plays no sound despite the class name.
 	/// </summary>

@@ -2,11 +2,6 @@ using UnityEngine;
 
 public class soundtriger : MonoBehaviour
 {
-	
-	public soundtriger() // constructor
-	{
-	}
-	
 	public void OnMouseUpAsButton()
 	{
 		Debug.Log("pressed");

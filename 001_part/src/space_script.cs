@@ -2,11 +2,6 @@ using UnityEngine;
 
 public class space_script : MonoBehaviour
 {
-	
-	public space_script() // constructor
-	{
-	}
-	
 	public void OnMouseUpAsButton()
 	{
 		Debug.Log("Now scene is " + Application.loadedLevelName);
